@@ -1,0 +1,103 @@
+using System;
+using System.Windows.Forms;
+using ChatData;
+
+namespace Client
+{
+    public partial class Options : Form
+    {
+        public Options()
+        {
+            InitializeComponent();
+            Setup();
+        }
+        private void Setup()
+        {
+            // An empty stored path falls back to the user's Documents folder.
+            if (Properties.Settings.Default.DefaultFilePath != "")
+            {
+                kryptonFile.Text = Properties.Settings.Default.DefaultFilePath;
+            }
+            else
+            {
+                kryptonFile.Text = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            }
+
+            if (Properties.Settings.Default.Tempfiles != "")
+            {
+                kryptonTextBox1.Text = Properties.Settings.Default.Tempfiles;
+            }
+            else
+            {
+                // Empty falls back to a "ClientServerChat" folder under the user's local
+                // application data.
+                kryptonTextBox1.Text = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ClientServerChat");
+            }
+            // Fields are pre-filled and the box ticked only when both name and password are
+            // stored.
+            if (Properties.Settings.Default.UserName != "" && Properties.Settings.Default.Password != "")
+            {
+                kryptonUsername.Text = Properties.Settings.Default.UserName;
+                kryptonPassword.Text = Properties.Settings.Default.Password;
+                kryptonCheckBox1.Checked = true;
+
+            }
+            else
+            {
+                kryptonCheckBox1.Checked = false;
+            }
+            if (Properties.Settings.Default.DefaultPort.ToString() != "")
+            {
+                kryptonIP.Text = Utils.GetLocalIPAddress();
+                kryptonPort.Text = Properties.Settings.Default.DefaultPort.ToString();
+            }
+            else
+            {
+                kryptonIP.Text = Utils.GetLocalIPAddress();
+                kryptonPort.Text = "7000";
+            }
+            kryptonDomain.Text = Properties.Settings.Default.Domain;
+
+        }
+
+        private void Save()
+        {
+            // Ports 8080 and 8000 are refused, and then no setting at all is written.
+            if(kryptonPort.Text == "8080" || kryptonPort.Text == "8000")
+            {
+                MessageBox.Show("Ports 8080 and 8000 are reserved");
+            }
+            else
+            {
+                // When unticked, previously stored name, password and domain stay as they were.
+                if (kryptonCheckBox1.Checked == true)
+                {
+                    Properties.Settings.Default.UserName = kryptonUsername.Text;
+                    Properties.Settings.Default.Password = Utils.EncodePasswordToBase64(kryptonPassword.Text);
+                    Properties.Settings.Default.Domain = kryptonDomain.Text;
+                }
+ 
+                Properties.Settings.Default.DefaultFilePath = kryptonFile.Text;
+                Properties.Settings.Default.Tempfiles = kryptonTextBox1.Text;
+                // Non-numeric or empty port text makes int.Parse throw after the folder settings
+                // are set in memory but before Save writes them.
+                Properties.Settings.Default.DefaultPort = int.Parse(kryptonPort.Text);
+                Properties.Settings.Default.Save();
+            }
+
+        }
+        private void kryptonButtonSave_Click(object sender, EventArgs e)
+        {
+            Save();
+            // Callers get Yes, not OK, after the Save button.
+            DialogResult = DialogResult.Yes;
+            Close();
+        }
+
+        private void kryptonButtonCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.WindowsAzure;
+
+namespace WCFServiceWebRole1
+{
+    public class AdminService : IAdminService
+    {
+        public static CloudStorageAccount acc =
+            CloudStorageAccount.FromConfigurationSetting("DataConnectionString");
+
+        private UsersDataSource users = new UsersDataSource(acc);
+
+        StoreRecord IAdminService.getUser(string name)
+        {
+            IEnumerable<StoreRecord> item =
+                users.Select(name).Select((d) => new StoreRecord().ConverttosStoreRecord(d));
+            return item.First();
+        }
+
+        void IAdminService.addUser(StoreRecord user)
+        {
+            users.Add(new UsersDataModel().ConverttoUsersDataModel(user));
+        }
+
+        void IAdminService.editUser(StoreRecord user)
+        {
+            users.Edit(user);
+        }
+
+        List<StoreRecord> IAdminService.getAllUsers()
+        {
+            IEnumerable<StoreRecord> item =
+                users.SelectAll().Select((d) => new StoreRecord().ConverttosStoreRecord(d));
+            return item.ToList();
+        }
+    }
+}

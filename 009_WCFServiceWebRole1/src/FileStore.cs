@@ -1,0 +1,47 @@
+using System.Linq;
+using System.Security.Authentication;
+using ChatData;
+
+namespace WCFServiceWebRole1
+{
+    public class FileStore : TimeStream<FilePost>
+    {
+        public FileStore()
+            : base()
+        {
+        }
+
+        public FileStore(FilePost thepost)
+        {
+            this.Add(thepost);
+        }
+
+        public FilePost getByGUID(string GUID)
+        {
+            var item = from c in this.Cast<FilePost>()
+                       where c.GUID == GUID
+                       select c;
+            var array = item.ToArray();
+            return array[0];
+        }
+
+        public string pathByGUID(string GUID)
+        {
+            var item = from c in this.Cast<FilePost>()
+                       where c.GUID == GUID
+                       select c;
+
+            var values = item.Select((ch) => ch.LocalFile).ToList();
+
+            return values[0];            
+        }
+
+        public FilePost getByUser(string user)
+        {
+            var item = from c in this.Cast<FilePost>()
+                       where c.User == user
+                       select c;
+            return item.FirstOrDefault();
+        }
+    }
+}
