@@ -2,21 +2,13 @@ using System;
 using System.IO;
 using System.Text;
 using ChatData;
+using ChatServerOptions;
 using Xunit;
 
 namespace ChatTests
 {
     public class ChatDataTests
     {
-        class TestRecord : IStoreRecord
-        {
-            public string Username { get; set; }
-            public string Ip { get; set; }
-            public int Port { get; set; }
-            public string Status { get; set; }
-            public string Password { get; set; }
-        }
-
         class Timed : IGetTime
         {
             public DateTime Time;
@@ -26,8 +18,8 @@ namespace ChatTests
         [Fact]
         public void LoginNeedsAKnownUserAndHisPassword()
         {
-            var users = new UserStore<TestRecord>();
-            users.Add(new TestRecord { Username = "ann", Password = Utils.EncodePasswordToBase64("secret") });
+            var users = new UserStore<StoreRecord>();
+            users.Add(new StoreRecord("ann", "127.0.0.1", 7000, "", Utils.EncodePasswordToBase64("secret")));
 
             Assert.True(users.Login("ann", "c2VjcmV0"));
             Assert.False(users.Login("ann", Utils.EncodePasswordToBase64("wrong")));
@@ -37,7 +29,7 @@ namespace ChatTests
         [Fact]
         public void SecondAddOfAnOnlineUserReplacesItsRecord()
         {
-            var active = new ActiveUserStore<TestRecord>();
+            var active = new ActiveUserStore<ChatServerOptions.Record>();
             active.Add("ann", "127.0.0.1", "7000", "Avaliable");
             active.Add("ann", "127.0.0.2", "7001", "Busy");
 

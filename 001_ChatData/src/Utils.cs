@@ -40,7 +40,9 @@ namespace ChatData
         /// </summary>
         public static IPAddress GetIPAddress()
         {
-            return Dns.GetHostEntry(Dns.GetHostName()).AddressList
+            // Mono answers its own host name with the interfaces' addresses rather than what the
+            // name resolves to; in capitals the name is resolved like any other.
+            return Dns.GetHostEntry(Dns.GetHostName().ToUpperInvariant()).AddressList
                 .First(address => address.AddressFamily == AddressFamily.InterNetwork);
         }
 

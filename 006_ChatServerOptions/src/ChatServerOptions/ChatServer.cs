@@ -89,7 +89,8 @@ namespace ChatServerOptions
 
 
 
-            FilePost temp2 = temp[0];
+            // A copy, so that the stored post keeps its full path for the next request.
+            FilePost temp2 = new FilePost { GUID = temp[0].GUID, User = temp[0].User, Time = temp[0].Time, LocalFile = temp[0].LocalFile };
 
 
             System.IO.FileInfo theinfo = new System.IO.FileInfo(temp2.LocalFile);

@@ -59,7 +59,7 @@ namespace ChatServerOptions
       
                 try
                 {
-                    users = XML.Read(baselocation);
+                    users = XML.Read(baselocation) ?? users;
                 }
                 catch (Exception e)
                 {

@@ -30,7 +30,8 @@ namespace ChatServerService
 
 
 
-        public void OnStart()
+        // Not an OnStart overload: mono-service finds OnStart by name, and two make it ambiguous.
+        public void Start()
         {
             OnStart(new string[1]);
         }
