@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Threading;
 using ChatData;
 using ChatServerOptions;
+using DMPost = ChatServerOptions.DMPost;
 using Xunit;
 
 // The tests share the process's environment (the data folder), so they run one at a time.
@@ -67,7 +68,7 @@ namespace ChatTests
 
     public class ChatServerOptionsTests
     {
-        readonly IChatServer server;
+        readonly ChatServerOptions.IChatServer server;
         readonly NoticeListener ann = new NoticeListener(), bob = new NoticeListener(), carl = new NoticeListener();
 
         public ChatServerOptionsTests()
@@ -96,7 +97,7 @@ namespace ChatTests
         public void ServerStartsWithoutSettingsFile()
         {
             ServerData.Prepare(false);
-            IChatServer empty = new ChatServer();
+            ChatServerOptions.IChatServer empty = new ChatServer();
 
             Assert.False(empty.Login("127.0.0.1", ann.Port, "ann", Utils.EncodePasswordToBase64("annpw")));
         }

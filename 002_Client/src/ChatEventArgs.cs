@@ -70,4 +70,52 @@ namespace Client
 
     #endregion EventHandler
 
+    #region EventArgs
+
+    /// <summary>
+    /// Carries the item an event is about
+    /// </summary>
+    public class ChatEventArgs<T> : EventArgs
+    {
+        public ChatEventArgs(T data)
+        {
+            Data = data;
+        }
+
+        public T Data { get; private set; }
+    }
+
+    public class DataEventArgs<T> : ChatEventArgs<T>
+    {
+        public DataEventArgs(T data) : base(data) { }
+    }
+
+    /// <summary>
+    /// Carries the item replied to and the user who wrote it
+    /// </summary>
+    public class ReplyChatEventArgs<T> : ChatEventArgs<T>
+    {
+        public ReplyChatEventArgs(T data, string user) : base(data)
+        {
+            User = user;
+        }
+
+        public string User { get; private set; }
+    }
+
+    /// <summary>
+    /// Carries the file to save and where to save it
+    /// </summary>
+    public class FileSaveEventArgs<T> : ChatEventArgs<T>
+    {
+        public FileSaveEventArgs(T data, string destination) : base(data)
+        {
+            Destination = destination;
+        }
+
+        public string Destination { get; private set; }
+    }
+
+    #endregion EventArgs
+
 }

@@ -171,7 +171,7 @@ namespace Client
                     edit1.Activeusers = new ActiveUserStore<Server.Record>(client.getActiveUsers());
                     entryList1.DisplayMessage(information + " has logged in");
                     break;
-                case "Logout":
+                case "Logoff":
                     // someone logged out, update the active users list
                     edit1.Activeusers = new ActiveUserStore<Server.Record>(client.getActiveUsers());
                     entryList1.DisplayMessage(information + " has logged out");
@@ -796,8 +796,6 @@ namespace Client
             this.entryList1.Status = null;
             this.entryList1.TabIndex = 3;
             this.entryList1.Username = null;
-            this.entryList1.StatusChangeEvent += new StatusChangedEventhandler(this.entryList1_StatusChangeEvent);
-            this.entryList1.FileSaveEvent += new FileSaveEventhandler(this.entryList1_FileSaveEvent);
             // 
             // edit1
             // 

@@ -17,9 +17,13 @@ namespace Client
         {
 
             ChatServerClient theClient = new ChatServerClient();
+            theClient.Endpoint.Behaviors.Add(new CallerContextBehavior());
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new ClientBase(theClient));
+            ClientBase mainform = new ClientBase(theClient);
+            // A failed or cancelled login closes the form in its constructor: then the program ends.
+            if (!mainform.IsDisposed)
+                Application.Run(mainform);
             // Runs only after Application.Run returns, when the main form closes, so the form can
             // use the client throughout.
             theClient.Close();

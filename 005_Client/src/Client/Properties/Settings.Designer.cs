@@ -28,7 +28,7 @@ namespace Client.Properties
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("8080")]
+        [global::System.Configuration.DefaultSettingValueAttribute("7000")]
         public int DefaultPort {
             get {
                 return ((int)(this["DefaultPort"]));
