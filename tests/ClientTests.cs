@@ -56,7 +56,7 @@ namespace ChatTests
             return binding;
         }
 
-        static int FreePort()
+        internal static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

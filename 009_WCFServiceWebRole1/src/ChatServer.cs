@@ -32,7 +32,7 @@ namespace WCFServiceWebRole1
 
         bool IChatServer.UpdateStatus(string user, string status)
         {
-            Request request = new Request(RequestType.STATUS_UPDATE, user);
+            Request request = new Request(RequestType.UpdateStatus, user);
             request.Status = status;
 
             Console.WriteLine("Handing status update from " + user);
@@ -43,7 +43,7 @@ namespace WCFServiceWebRole1
         
         bool IChatServer.Post(string originIP, string user, string status, string message)
         {
-            Request request = new Request(RequestType.ADD_POST, user);
+            Request request = new Request(RequestType.Post, user);
 
             request.IP = originIP;
             request.Status = status;
@@ -74,7 +74,7 @@ namespace WCFServiceWebRole1
         }
         void IChatServer.ForwardFile(string user, string destination, string GUID)
         {
-            Request request = new Request(RequestType.POST_AND_SEND_FILE, user);
+            Request request = new Request(RequestType.ForwardFile, user);
 
             request.Username = user;
             request.GUID = GUID;
@@ -86,7 +86,7 @@ namespace WCFServiceWebRole1
         }
         FilePost IChatServer.RequestFile(string user, string GUID)
         {
-            Request request = new Request(RequestType.REQUEST_FILE, user);
+            Request request = new Request(RequestType.GetFile, user);
             request.GUID = GUID;
 
             Console.WriteLine(user + " Requested this file " + GUID);
@@ -102,7 +102,7 @@ namespace WCFServiceWebRole1
 
             Array.Reverse(file);
 
-            Request request = new Request(RequestType.POST_AND_SEND_FILE, user);
+            Request request = new Request(RequestType.PostFile, user);
 
             request.IP = origin;
             request.Status = status;
@@ -120,7 +120,7 @@ namespace WCFServiceWebRole1
         }
         bool IChatServer.Login(string IP, string port, string username, string password)
         {
-            Request request = new Request(RequestType.LOGIN, username);
+            Request request = new Request(RequestType.Login, username);
 
             request.IP = IP;
             request.Port = port;
@@ -131,7 +131,7 @@ namespace WCFServiceWebRole1
 
         void IChatServer.Logout(string user  )
         {
-            Request request = new Request(RequestType.LOGOUT, user);
+            Request request = new Request(RequestType.Logout, user);
 
             Console.WriteLine(user + " Logged out " );
             theserver.HandleRequest(request);
@@ -139,7 +139,7 @@ namespace WCFServiceWebRole1
         List<DMPost> IChatServer.getDMStream(string user)
         {
 
-            Request request = new Request(RequestType.GET_DM_STREAM, user);
+            Request request = new Request(RequestType.getDMStream, user);
             return theserver.HandleDMStreamRequest(request);
 
             
@@ -147,7 +147,7 @@ namespace WCFServiceWebRole1
 
         List<DMPost> IChatServer.getDMStreamSince(string user, DateTime time)
         {
-            Request request = new Request(RequestType.GET_DM_STREAM_SINCE, user);
+            Request request = new Request(RequestType.getDMUpdate, user);
             request.Time = time;
 
             List < DMPost> list = theserver.HandleDMStreamRequest(request);
@@ -161,7 +161,7 @@ namespace WCFServiceWebRole1
 
         List<Post> IChatServer.getStream(string user)
         {
-            Request request = new Request(RequestType.GET_STREAM, user);
+            Request request = new Request(RequestType.getInitialPostStream, user);
 
 
             List<Post> list = theserver.HandleStreamRequest(request);
@@ -175,7 +175,7 @@ namespace WCFServiceWebRole1
 
         List<Post> IChatServer.getUpdatedStream(string user, DateTime time)
         {
-            Request request = new Request(RequestType.GET_UPDATE_STREAM, user);
+            Request request = new Request(RequestType.getPostStreamUpdate, user);
             request.Time = time;
             return theserver.HandleStreamRequest(request);
         }

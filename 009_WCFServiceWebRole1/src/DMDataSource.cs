@@ -74,7 +74,7 @@ namespace WCFServiceWebRole1
 
         public void Insert(DMDataModel thedm)
         {
-            _ServiceContext.UpdateObject(thedm);
+            _ServiceContext.AddObject(DMDataServiceContext.DMTableName, thedm);
             _ServiceContext.SaveChanges();
         }
     }

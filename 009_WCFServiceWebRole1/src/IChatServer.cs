@@ -4,6 +4,9 @@ using System.ServiceModel;
 using Microsoft.WindowsAzure;
 using Microsoft.WindowsAzure.ServiceRuntime;
 
+// The client's proxy reads the service's types in the contract namespace of its old CLR namespace.
+[assembly: System.Runtime.Serialization.ContractNamespace("http://schemas.datacontract.org/2004/07/Server", ClrNamespace = "WCFServiceWebRole1")]
+
 namespace WCFServiceWebRole1
 {
     // Define a service contract.

@@ -66,7 +66,7 @@ namespace WCFServiceWebRole1
         public void Insert(StreamsDataModel thepost)
         {
 
-            _ServiceContext.UpdateObject(thepost);
+            _ServiceContext.AddObject(StreamsDataServiceContext.StreamsTableName, thepost);
             _ServiceContext.SaveChanges();
         }
        

@@ -51,7 +51,7 @@ namespace WCFServiceWebRole1
             {
                 switch (therequest.Type)
                 {
-                    case RequestType.GetFILE:
+                    case RequestType.GetFile:
                         {
                             var thepost = new FilePost();
                             var models = this.fileStore.getByGUID(therequest.GUID);
@@ -65,7 +65,7 @@ namespace WCFServiceWebRole1
                             return thepost;
                         }
 
-                    case RequestType.UploadFILE:
+                    case RequestType.PostFile:
                         {
                             FilesDataModel upload = new FilesDataModel();
                             upload.GUID = Guid.NewGuid().ToString();
@@ -84,7 +84,7 @@ namespace WCFServiceWebRole1
                         }
 
                         break;
-                    case RequestType.UploadFileDone:
+                    case RequestType.ForwardFile:
                         Reply.SendNotificationFile(
                             this.activeusers.getIP(therequest.Destination),
                             this.activeusers.getPort(therequest.Destination),
@@ -113,7 +113,7 @@ namespace WCFServiceWebRole1
             {
                 switch (therequest.Type)
                 {
-                    case RequestType.GetDMStream:
+                    case RequestType.getDMStream:
                         {
                             var items = from c in this.DMstream.getUserStream(therequest.Username)
                                         select new DMPost().ConverttoDMPost(c);
@@ -121,7 +121,7 @@ namespace WCFServiceWebRole1
                             return items.ToList();
                         }
 
-                    case RequestType.GetZutterDMStream:
+                    case RequestType.getDMUpdate:
                         {
                             // Both methods are the same 
                             var items = from c in this.DMstream.getUserStream(therequest.Username)
@@ -144,7 +144,7 @@ namespace WCFServiceWebRole1
 
                 switch (therequest.Type)
                 {
-                    case RequestType.GetStream: // Get the whole stream
+                    case RequestType.getInitialPostStream: // Get the whole stream
                         if (this.activeusers.isLoggedIn(username))
                         {
                             var items = from c in this.thestream.SelectStream()
@@ -155,7 +155,7 @@ namespace WCFServiceWebRole1
 
                         break;
 
-                    case RequestType.GetZutterStream: // Get the Zutter Stream
+                    case RequestType.getPostStreamUpdate: // Get the Zutter Stream
                         if (this.activeusers.isLoggedIn(username))
                         {
                             var items = from c in this.thestream.getStreamSince(therequest.Time)
@@ -212,7 +212,7 @@ namespace WCFServiceWebRole1
 
                 switch (therequest.Type)
                 {
-                    case RequestType.Message: // Adding to stream part
+                    case RequestType.Post: // Adding to stream part
                         {
                             StreamsDataModel item = new StreamsDataModel();
                             item.UserName = username;
@@ -228,7 +228,7 @@ namespace WCFServiceWebRole1
 
                         break;
 
-                    case RequestType.SendDM: // Adding to DM part
+                    case RequestType.DM: // Adding to DM part
                         {
                             var item = new DMDataModel();
                             item.Origin = username;
@@ -253,14 +253,14 @@ namespace WCFServiceWebRole1
 
                         break;
 
-                    case RequestType.LogOff:
+                    case RequestType.Logout:
                         this.users.Update(username, this.activeusers.getIP(username), this.activeusers.getPort(username), this.activeusers.getStatus(username));
                         this.activeusers.Remove(username);
 
                         Reply.NotifyAllLogOff(this.activeusers, username);
                         break;
 
-                    case RequestType.ChangeStatus:
+                    case RequestType.UpdateStatus:
                         this.activeusers.UpdateStatus(username, therequest.Status);
                         Reply.NotifyAllStatus(this.activeusers, username);
                         break;

@@ -114,7 +114,7 @@ namespace WCFServiceWebRole1
         }
         public void Add(UsersDataModel usersDataModel)
         {
-            _ServiceContext.UpdateObject(usersDataModel);
+            _ServiceContext.AddObject(UsersDataServiceContext.UsersTableName, usersDataModel);
             _ServiceContext.SaveChanges();
         }
 
