@@ -122,12 +122,12 @@ namespace ChatTests
         /// <summary>
         /// Answers the next dialog of type T as a user would
         /// </summary>
-        static void OnDialog<T>(Action<T> answer) where T : Form
+        static void OnDialog<T>(Action<T> answer, Func<T, bool> which = null) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (dialog == null)
                     return;
                 timer.Dispose();
@@ -200,6 +200,9 @@ namespace ChatTests
                     .GetValue(client)).Interval = 2000;
             WaitForFeed(bob, "hello all | ann");
             WaitForFeed(ann, "hello all | ann");
+
+            Find<Button>(Find<Client.Message>(bob), "Reply").PerformClick();
+            Assert.Equal("To ann", Find<KryptonHeader>(Find<Edit>(bob)).Values.Heading);
         }
 
         [Fact]
@@ -255,6 +258,10 @@ namespace ChatTests
             string saved = Path.Combine(ServerData.Folder, "kept.txt");
             Find<FileMessage>(bob).SaveTo(saved);
             Assert.Equal("figures", File.ReadAllText(saved));
+            bool told = false;
+            OnDialog<Form>(box => { told = true; box.Close(); }, form => form.GetType().Name == "MessageBoxForm");
+            Find<FileMessage>(bob).SaveTo(saved);
+            Assert.True(told);
 
             Choose("carl");
             Find<Button>(Find<FileMessage>(bob), "Forward").PerformClick();
@@ -291,6 +298,21 @@ namespace ChatTests
             });
             Click(Find<Edit>(ann), "kryptonButtonOptions");
             Assert.Equal(Utils.EncodePasswordToBase64("secret"), Settings["Password"]);
+            Assert.Equal(7100, Settings["DefaultPort"]);
+
+            bool refused = false;
+            OnDialog<Options>(options =>
+            {
+                OnDialog<Form>(box =>
+                {
+                    refused = true;
+                    box.Close();
+                }, form => form.GetType().Name == "MessageBoxForm");
+                Find<TextBox>(options, "kryptonPort").Text = "8080";
+                Click(options, "kryptonButtonSave");
+            });
+            Click(Find<Edit>(ann), "kryptonButtonOptions");
+            Assert.True(refused);
             Assert.Equal(7100, Settings["DefaultPort"]);
         }
 
