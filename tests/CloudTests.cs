@@ -49,6 +49,7 @@ namespace ChatTests
         public void LoginRefusesAWrongPasswordAndTellsTheOthers()
         {
             Assert.False(Login(a, ann, "wrong"));
+            Assert.False(Login("nobody" + a, carl));
             Assert.True(Login(a, ann));
             Assert.True(Login(b, bob));
 
@@ -82,6 +83,12 @@ namespace ChatTests
             DMPost dm = server.getDMStreamSince(b, DateTime.Now.AddMinutes(-1)).Single();
             Assert.Equal(a, dm.Origin);
             Assert.Equal("psst", dm.MessageContent);
+
+            DateTime after = DateTime.Now;
+            System.Threading.Thread.Sleep(20);
+            server.DM("127.0.0.1", a, "", "again", b);
+            server.DM("127.0.0.1", b, "", "to ann", a);
+            Assert.Equal("again", server.getDMStreamSince(b, after).Single().MessageContent);
         }
 
         [Fact]

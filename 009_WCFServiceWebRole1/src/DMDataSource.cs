@@ -59,6 +59,7 @@ namespace WCFServiceWebRole1
 
 
             var query = from c in _ServiceContext.DMTable
+                        where c.UserName == username
                         where c.Time.isLaterThan(dateTime)
                         select c;
 

@@ -123,8 +123,7 @@ namespace WCFServiceWebRole1
 
                     case RequestType.getDMUpdate:
                         {
-                            // Both methods are the same 
-                            var items = from c in this.DMstream.getUserStream(therequest.Username)
+                            var items = from c in this.DMstream.getUserStreamSince(therequest.Username, therequest.Time)
                                         select new DMPost().ConverttoDMPost(c);
 
                             return items.ToList();

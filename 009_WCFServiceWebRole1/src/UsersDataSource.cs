@@ -107,9 +107,9 @@ namespace WCFServiceWebRole1
 
             var query = userQueryCheck.AsTableServiceQuery<UsersDataModel>();
             UsersDataModel user;
-            user = query.Execute().First();
+            user = query.Execute().FirstOrDefault();
 
-            return String.Equals(user.Password, password);
+            return user != null && String.Equals(user.Password, password);
            
         }
         public void Add(UsersDataModel usersDataModel)
