@@ -300,6 +300,10 @@ namespace ChatTests
             Assert.Equal(Utils.EncodePasswordToBase64("secret"), Settings["Password"]);
             Assert.Equal(7100, Settings["DefaultPort"]);
 
+            OnDialog<Options>(options => Click(options, "kryptonButtonSave"));
+            Click(Find<Edit>(ann), "kryptonButtonOptions");
+            Assert.Equal(Utils.EncodePasswordToBase64("secret"), Settings["Password"]);
+
             bool refused = false;
             OnDialog<Options>(options =>
             {

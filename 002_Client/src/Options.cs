@@ -38,7 +38,7 @@ namespace Client
             if (Properties.Settings.Default.UserName != "" && Properties.Settings.Default.Password != "")
             {
                 kryptonUsername.Text = Properties.Settings.Default.UserName;
-                kryptonPassword.Text = Properties.Settings.Default.Password;
+                kryptonPassword.Text = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(Properties.Settings.Default.Password));
                 kryptonCheckBox1.Checked = true;
 
             }
