@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
@@ -193,10 +194,16 @@ namespace ChatTests
             ClientBase ann = Start("ann");
             ClientBase bob = Start("bob");
             Write(ann, "hello all", "kryptonButtonPost");
+            // A refresh that fails leaves the post to the next one.
+            FieldInfo proxy = typeof(ClientBase).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance);
+            object service = proxy.GetValue(bob);
+            proxy.SetValue(bob, new ChatServerClient(Binding(), new EndpointAddress("http://localhost:" + FreePort() + "/ChatServerService")));
+            typeof(ClientBase).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bob, null);
+            proxy.SetValue(bob, service);
 
             // The feed refreshes on a timer (30 s); it is shortened here.
             foreach (ClientBase client in new[] { ann, bob })
-                ((System.Windows.Forms.Timer)typeof(ClientBase).GetField("RefreshTimer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                ((System.Windows.Forms.Timer)typeof(ClientBase).GetField("RefreshTimer", BindingFlags.NonPublic | BindingFlags.Instance)
                     .GetValue(client)).Interval = 2000;
             WaitForFeed(bob, "hello all | ann");
             WaitForFeed(ann, "hello all | ann");
@@ -238,6 +245,8 @@ namespace ChatTests
             });
             Assert.Null(Find<Edit>(ann).getDestination());
             Assert.Equal("Busy", shown);
+            OnDialog<Users>(users => Click(users, "kryptonButtonSelect"));
+            Assert.Null(Find<Edit>(ann).getDestination());
         }
 
         [Fact]
@@ -314,8 +323,24 @@ namespace ChatTests
                 }, form => form.GetType().Name == "MessageBoxForm");
                 Find<TextBox>(options, "kryptonPort").Text = "8080";
                 Click(options, "kryptonButtonSave");
+                Click(options, "kryptonButtonCancel");
             });
             Click(Find<Edit>(ann), "kryptonButtonOptions");
+            Assert.True(refused);
+            Assert.Equal(7100, Settings["DefaultPort"]);
+
+            refused = false;
+            using (Options options = new Options())
+            {
+                options.Show();
+                OnDialog<Form>(box =>
+                {
+                    refused = true;
+                    box.Close();
+                }, form => form.GetType().Name == "MessageBoxForm");
+                Find<TextBox>(options, "kryptonPort").Text = "";
+                Click(options, "kryptonButtonSave");
+            }
             Assert.True(refused);
             Assert.Equal(7100, Settings["DefaultPort"]);
         }

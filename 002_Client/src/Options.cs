@@ -60,12 +60,20 @@ namespace Client
 
         }
 
-        private void Save()
+        private bool Save()
         {
-            // Ports 8080 and 8000 are refused, and then no setting at all is written.
+            int port;
+            // Ports 8080 and 8000 are refused, and so is a port that is not a number; then no
+            // setting at all is written.
             if(kryptonPort.Text == "8080" || kryptonPort.Text == "8000")
             {
                 MessageBox.Show("Ports 8080 and 8000 are reserved");
+                return false;
+            }
+            else if (!int.TryParse(kryptonPort.Text, out port))
+            {
+                MessageBox.Show("The port must be a number");
+                return false;
             }
             else
             {
@@ -79,16 +87,17 @@ namespace Client
  
                 Properties.Settings.Default.DefaultFilePath = kryptonFile.Text;
                 Properties.Settings.Default.Tempfiles = kryptonTextBox1.Text;
-                // Non-numeric or empty port text makes int.Parse throw after the folder settings
-                // are set in memory but before Save writes them.
-                Properties.Settings.Default.DefaultPort = int.Parse(kryptonPort.Text);
+                Properties.Settings.Default.DefaultPort = port;
                 Properties.Settings.Default.Save();
+                return true;
             }
 
         }
         private void kryptonButtonSave_Click(object sender, EventArgs e)
         {
-            Save();
+            // A refused port keeps the dialog open, so that it can be corrected.
+            if (!Save())
+                return;
             // Callers get Yes, not OK, after the Save button.
             DialogResult = DialogResult.Yes;
             Close();

@@ -152,7 +152,6 @@ namespace Client
             {
                 case "DM":
                     Reset();
-                    lastrefresh = DateTime.Now;
                     break;
                 case "File":
                     // recieves the file post from the database, then processes it
@@ -238,9 +237,10 @@ namespace Client
             }
             catch (Exception e)
             {
+                // If a fetch throws, nothing is shown and lastrefresh stays, so the next refresh
+                // asks for the same window again.
+                return;
             }
-            // If a fetch throws, its list stays empty. lastrefresh still advances below, so items
-            // from that window are not requested again.
             try
             {
                 // gets all DM's from the server that are within the database limit
@@ -248,6 +248,7 @@ namespace Client
             }
             catch (Exception e)
             {
+                return;
             }
             // finally the feed is displayed
             entryList1.addPostFeed(post, dm);
@@ -276,6 +277,8 @@ namespace Client
         {
             // gets the user from the edit box
             string dest = edit1.getDestination();
+            if (dest == null)
+                return;
             // forwards the file
             client.ForwardFile(username, dest, eventargs.Data.GUID);
         }
@@ -361,6 +364,7 @@ namespace Client
                     //Showexception
                     System.Console.WriteLine(exp.Message);
                 }
+                tempc.Close();
                 // run it again
                 backgroundWorker1.RunWorkerAsync(tcp);
             }
@@ -368,7 +372,7 @@ namespace Client
         // accepts data until the user quits
         private TcpClient RunTCP(BackgroundWorker bw, TcpListener listener)
         {
-            TcpClient tcpc = new TcpClient();
+            TcpClient tcpc = null;
             while (!bw.CancellationPending)
             {
                 // accepts TCPClients, which the server sends out whenever it notifies the clients

@@ -31,8 +31,8 @@ namespace Client
         {
             get
             {
-                // Read only after an item is selected; SelectedItem is null otherwise.
-                return kryptonListBox1.SelectedItem.ToString();
+                // Null when no item is selected, as when the dialog is cancelled.
+                return kryptonListBox1.SelectedItem?.ToString();
             }
         }
         private void kryptonButtonSelect_Click(object sender, EventArgs e)
