@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using ChatData;
 using ChatServerOptions;
@@ -85,12 +86,14 @@ namespace ChatTests
         [Fact]
         public void LoginRefusesAWrongPasswordAndTellsTheOthers()
         {
+            // carl's listener is gone: the others log in all the same
+            Assert.True(server.Login("127.0.0.1", ClientTests.FreePort().ToString(), "carl", Utils.EncodePasswordToBase64("carlpw")));
             Assert.False(Login("ann", ann, "wrong"));
             Assert.True(Login("ann", ann));
             Assert.True(Login("bob", bob));
 
             Assert.Equal("Login bob", ann.Next());
-            Assert.Equal(new[] { "ann", "bob" }, server.getActiveUsers().Select(r => r.Username).OrderBy(u => u));
+            Assert.Equal(new[] { "ann", "bob", "carl" }, server.getActiveUsers().Select(r => r.Username).OrderBy(u => u));
         }
 
         [Fact]
@@ -100,6 +103,9 @@ namespace ChatTests
             ChatServerOptions.IChatServer empty = new ChatServer();
 
             Assert.False(empty.Login("127.0.0.1", ann.Port, "ann", Utils.EncodePasswordToBase64("annpw")));
+            // the empty settings file the service makes can be filled in
+            typeof(ChatServerService.ChatServerService).GetMethod("checkfiles", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            File.WriteAllText(Path.Combine(ServerData.Folder, "settings.xml"), "<Users/>");
         }
 
         [Fact]
@@ -111,7 +117,9 @@ namespace ChatTests
 
             Assert.Equal("hello", server.getUpdatedStream("ann", before).Single().MessageContent);
             Assert.Empty(server.getUpdatedStream("ann", DateTime.Now.AddSeconds(1)));
-            Assert.Equal("ann", server.getStream("ann").Single().User);
+            var stream = server.getStream("ann");
+            server.Post("127.0.0.1", "ann", "", "again");
+            Assert.Equal("ann", stream.Single().User);
         }
 
         [Fact]
@@ -143,7 +151,9 @@ namespace ChatTests
             server.PostFile("127.0.0.1", "ann", "", bytes.Reverse().ToArray(), "/somewhere/a.txt", "bob");
             string guid = bob.Next().Substring("File ".Length);
 
-            Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(ServerData.Folder, "a.txt")));
+            Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(ServerData.Folder, guid, "a.txt")));
+            server.PostFile("127.0.0.1", "carl", "", new byte[] { 9 }, "a.txt", "bob");
+            Assert.StartsWith("File ", bob.Next());
             var first = server.RequestFile("bob", guid);
             Assert.Equal("a.txt", first.LocalFile);
             Assert.Equal(bytes.Reverse(), first.File);

@@ -23,8 +23,7 @@ namespace ChatServerOptions
             var query = from item in this
                         where item.GUID == GUID
                         select item;
-            FilePost[] temparray = query.ToArray<FilePost>();
-            return temparray[0];
+            return query.FirstOrDefault();
         }
 
         public string pathByGUID(string GUID)
@@ -32,8 +31,7 @@ namespace ChatServerOptions
             var query = from item in this
                         where item.GUID == GUID
                         select item.LocalFile;
-            List<string> temp = query.ToList<string>();
-            return temp[0];
+            return query.FirstOrDefault();
         }
 
         public FilePost getByUser(string user)

@@ -12,16 +12,22 @@ namespace ChatServerOptions
         public static Boolean SendNotificationFile(string IP,  int port, string GUID)
         {
             TcpClient client = new TcpClient();
-            client.Connect(Utils.getIPAddress(IP), port);
+            try
+            {
+                client.Connect(Utils.getIPAddress(IP), port);
 
-            Stream stream = client.GetStream();
+                Stream stream = client.GetStream();
 
-            PutString("File", stream);
-            PutString(GUID, stream);
+                PutString("File", stream);
+                PutString(GUID, stream);
 
 
-            stream.Flush();
-            client.Close();
+                stream.Flush();
+            }
+            finally
+            {
+                client.Close();
+            }
 
 
             return true;
@@ -30,16 +36,22 @@ namespace ChatServerOptions
         public static Boolean SendNotificationDM(string IP, int port, string username)
         {
             TcpClient client = new TcpClient();
-            client.Connect(Utils.getIPAddress(IP), port);
+            try
+            {
+                client.Connect(Utils.getIPAddress(IP), port);
 
-            Stream stream = client.GetStream();
+                Stream stream = client.GetStream();
 
-            PutString("DM", stream);
-            PutString(username, stream);
+                PutString("DM", stream);
+                PutString(username, stream);
 
 
-            stream.Flush();
-            client.Close();
+                stream.Flush();
+            }
+            finally
+            {
+                client.Close();
+            }
 
 
             return true;
@@ -57,13 +69,23 @@ namespace ChatServerOptions
                 {
 
                     client = new TcpClient();
-                    client.Connect(Utils.getIPAddress(users.getIP(name)), users.getPort(name));
+                    try
+                    {
+                        client.Connect(Utils.getIPAddress(users.getIP(name)), users.getPort(name));
 
-                    stream = client.GetStream();
-                    PutString("Status", stream);
-                    PutString(username, stream);                    
-                    stream.Flush();
-                    client.Close();
+                        stream = client.GetStream();
+                        PutString("Status", stream);
+                        PutString(username, stream);
+                        stream.Flush();
+                    }
+                    catch (SocketException)
+                    {
+                        // a user who can't be reached misses this notice; the others still get it
+                    }
+                    finally
+                    {
+                        client.Close();
+                    }
                 }
             }
             return true;
@@ -82,13 +104,23 @@ namespace ChatServerOptions
                 {
                    
                     client = new TcpClient();
-                    client.Connect(Utils.getIPAddress(users.getIP(name)), users.getPort(name));
+                    try
+                    {
+                        client.Connect(Utils.getIPAddress(users.getIP(name)), users.getPort(name));
 
-                    stream = client.GetStream();
-                    PutString("Logoff", stream);
-                    PutString(username, stream);                  
-                    stream.Flush();
-                    client.Close();
+                        stream = client.GetStream();
+                        PutString("Logoff", stream);
+                        PutString(username, stream);
+                        stream.Flush();
+                    }
+                    catch (SocketException)
+                    {
+                        // a user who can't be reached misses this notice; the others still get it
+                    }
+                    finally
+                    {
+                        client.Close();
+                    }
                 }
             }
             return true;
@@ -105,15 +137,23 @@ namespace ChatServerOptions
                 {
                     
                     client = new TcpClient();
-                    client.Connect(Utils.getIPAddress(users.getIP(name)), users.getPort(name));
+                    try
+                    {
+                        client.Connect(Utils.getIPAddress(users.getIP(name)), users.getPort(name));
 
-                    stream = client.GetStream();
-                   
-                    PutString("Login", stream);
-                    PutString(username, stream);                  
-                    stream.Flush();
-                   
-                    client.Close();
+                        stream = client.GetStream();
+                        PutString("Login", stream);
+                        PutString(username, stream);
+                        stream.Flush();
+                    }
+                    catch (SocketException)
+                    {
+                        // a user who can't be reached misses this notice; the others still get it
+                    }
+                    finally
+                    {
+                        client.Close();
+                    }
                 }
             }
             return true;

@@ -127,7 +127,8 @@ namespace ChatServerOptions
                     FilePost temp = new FilePost();
 
                     temp.GUID = Guid.NewGuid().ToString();
-                    temp.LocalFile = Path.Combine(baselocation, Path.GetFileName(therequest.FileName));
+                    // Each file in a folder of its own, so that a second file of the same name keeps the first.
+                    temp.LocalFile = Path.Combine(Directory.CreateDirectory(Path.Combine(baselocation, temp.GUID)).FullName, Path.GetFileName(therequest.FileName));
                     temp.User = username;
                     temp.Time = DateTime.Now;
 
@@ -208,7 +209,10 @@ namespace ChatServerOptions
 
                     if (activeusers.isLoggedIn(username))
                     {
-                        return thestream;
+                        // A copy, so that it is sent outside the lock while others post.
+                        TimeStream<Post> copy = new TimeStream<Post>();
+                        copy.AddRange(thestream);
+                        return copy;
                     }
                     
                 }

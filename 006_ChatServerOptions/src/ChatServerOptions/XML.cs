@@ -50,7 +50,7 @@ namespace ChatServerOptions
                 catch (Exception e)
                 {
                     Console.WriteLine(e.Message);
-
+                    throw;
                 }
             }
 
@@ -90,7 +90,8 @@ namespace ChatServerOptions
                     username = node.ChildNodes[0].InnerText;
                     password = node.ChildNodes[1].InnerText;
                     ip = node.ChildNodes[2].InnerText;
-                    port = int.Parse(node.ChildNodes[3].InnerText);
+                    // A malformed port is read as 0, and the user is still loaded.
+                    int.TryParse(node.ChildNodes[3].InnerText, out port);
 
                     StoreRecord temp = new StoreRecord(username, ip, port, "", password);
                     output.Add(temp);

@@ -56,6 +56,7 @@ namespace ChatServerService
             {
                 Console.WriteLine("Communication exception: {0}", ce.Message);
                 myHost.Abort();
+                throw;
 
             }
         }
@@ -86,7 +87,7 @@ namespace ChatServerService
             if (!File.Exists(baselocation))
             {
                 Console.WriteLine("Creating Temproray at: " + baselocation);
-                File.Create(baselocation);
+                File.Create(baselocation).Dispose();
             }
 
             //Revert the security check permission
