@@ -3,6 +3,8 @@ using System.Linq;
 using System.ServiceModel;
 using ChatData;
 using WCFServiceWebRole1;
+using Post = WCFServiceWebRole1.Post;
+using StreamStore = WCFServiceWebRole1.StreamStore;
 using Xunit;
 
 namespace ChatTests
@@ -42,6 +44,7 @@ namespace ChatTests
             admin.editUser(record);
 
             Assert.Equal(7001, admin.getUser(a).Port);
+            Assert.Null(admin.getUser("nobody" + a));
             Assert.Contains(admin.getAllUsers(), user => user.Username == b);
         }
 
@@ -67,6 +70,8 @@ namespace ChatTests
             Assert.Equal(a, server.getUpdatedStream(a, before).Single(post => post.MessageContent == "hello " + a).User);
             Assert.DoesNotContain(server.getUpdatedStream(a, DateTime.Now.AddSeconds(1)), post => post.User == a);
             Assert.Contains(server.getStream(a), post => post.MessageContent == "hello " + a);
+            StreamStore posts = new StreamStore { new Post { User = a }, new Post { User = b } };
+            Assert.Equal(a, posts.getUserStream(a).Single().User);
         }
 
         [Fact]
@@ -74,7 +79,11 @@ namespace ChatTests
         {
             Login(a, ann);
             Login(b, bob);
+            // carl's listener is gone: the others are still told
+            Assert.True(server.Login("127.0.0.1", ClientTests.FreePort().ToString(), c, Utils.EncodePasswordToBase64(c)));
             ann.Next();
+            ann.Next();
+            bob.Next();
             server.UpdateStatus(b, "Avaliable");
             server.DM("127.0.0.1", a, "", "psst", b);
 

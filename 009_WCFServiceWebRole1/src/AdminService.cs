@@ -15,7 +15,7 @@ namespace WCFServiceWebRole1
         {
             IEnumerable<StoreRecord> item =
                 users.Select(name).Select((d) => new StoreRecord().ConverttosStoreRecord(d));
-            return item.First();
+            return item.FirstOrDefault();
         }
 
         void IAdminService.addUser(StoreRecord user)

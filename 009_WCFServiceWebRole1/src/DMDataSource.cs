@@ -60,7 +60,7 @@ namespace WCFServiceWebRole1
 
             var query = from c in _ServiceContext.DMTable
                         where c.UserName == username
-                        where c.Time.isLaterThan(dateTime)
+                        where c.Time > dateTime
                         select c;
 
             IQueryable<DMDataModel> results1 = query.Take(100);

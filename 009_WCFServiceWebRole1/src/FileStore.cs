@@ -21,8 +21,7 @@ namespace WCFServiceWebRole1
             var item = from c in this.Cast<FilePost>()
                        where c.GUID == GUID
                        select c;
-            var array = item.ToArray();
-            return array[0];
+            return item.FirstOrDefault();
         }
 
         public string pathByGUID(string GUID)
@@ -31,9 +30,7 @@ namespace WCFServiceWebRole1
                        where c.GUID == GUID
                        select c;
 
-            var values = item.Select((ch) => ch.LocalFile).ToList();
-
-            return values[0];            
+            return item.Select((ch) => ch.LocalFile).FirstOrDefault();
         }
 
         public FilePost getByUser(string user)

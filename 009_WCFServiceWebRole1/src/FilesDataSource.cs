@@ -42,7 +42,7 @@ namespace WCFServiceWebRole1
                           select c;
 
             var query = results.Take(1).AsTableServiceQuery();
-            var items = query.Execute().First();
+            var items = query.Execute().FirstOrDefault();
 
             return items;
         }

@@ -17,15 +17,22 @@ namespace WCFServiceWebRole1
             TcpClient aConnection = new TcpClient();
 
 
-            aConnection.Connect(Utils.getIPAddress(IP), port);
+            try
+            {
+                aConnection.Connect(Utils.getIPAddress(IP), port);
 
 
-            Stream aStream = aConnection.GetStream();
+                Stream aStream = aConnection.GetStream();
 
 
-            PutString("File", aStream);
-            PutString(GUID, aStream);
-            aStream.Flush();
+                PutString("File", aStream);
+                PutString(GUID, aStream);
+                aStream.Flush();
+            }
+            finally
+            {
+                aConnection.Close();
+            }
 
             return true;
         }
@@ -35,15 +42,22 @@ namespace WCFServiceWebRole1
             TcpClient aConnection = new TcpClient();
 
 
-            aConnection.Connect(Utils.getIPAddress(IP), port);
+            try
+            {
+                aConnection.Connect(Utils.getIPAddress(IP), port);
 
 
-            Stream aStream = aConnection.GetStream();
+                Stream aStream = aConnection.GetStream();
 
 
-            PutString("DM", aStream);
-            PutString(username, aStream);
-            aStream.Flush();
+                PutString("DM", aStream);
+                PutString(username, aStream);
+                aStream.Flush();
+            }
+            finally
+            {
+                aConnection.Close();
+            }
 
             return true;
         }
@@ -61,14 +75,24 @@ namespace WCFServiceWebRole1
                     TcpClient aConnection = new TcpClient();
 
 
-                    aConnection.Connect(Utils.getIPAddress(users.getIP(active)), users.getPort(active));
+                    try
+                    {
+                        aConnection.Connect(Utils.getIPAddress(users.getIP(active)), users.getPort(active));
 
-                    aStream = aConnection.GetStream();
+                        aStream = aConnection.GetStream();
 
-                    PutString("Status", aStream);
-                    PutString(username, aStream);
-                    aStream.Flush();
-                    aConnection.Close();
+                        PutString("Status", aStream);
+                        PutString(username, aStream);
+                        aStream.Flush();
+                    }
+                    catch (SocketException)
+                    {
+                        // a user who can't be reached misses this notice; the others still get it
+                    }
+                    finally
+                    {
+                        aConnection.Close();
+                    }
                 }
 
             }
@@ -89,14 +113,24 @@ namespace WCFServiceWebRole1
                     TcpClient aConnection = new TcpClient();
 
 
-                    aConnection.Connect(Utils.getIPAddress(users.getIP(active)), users.getPort(active));
+                    try
+                    {
+                        aConnection.Connect(Utils.getIPAddress(users.getIP(active)), users.getPort(active));
 
-                    aStream = aConnection.GetStream();
+                        aStream = aConnection.GetStream();
 
-                    PutString("Logoff", aStream);
-                    PutString(username, aStream);
-                    aStream.Flush();
-                    aConnection.Close();
+                        PutString("Logoff", aStream);
+                        PutString(username, aStream);
+                        aStream.Flush();
+                    }
+                    catch (SocketException)
+                    {
+                        // a user who can't be reached misses this notice; the others still get it
+                    }
+                    finally
+                    {
+                        aConnection.Close();
+                    }
                 }
 
             }
@@ -117,14 +151,24 @@ namespace WCFServiceWebRole1
                     TcpClient aConnection = new TcpClient();
 
 
-                    aConnection.Connect(Utils.getIPAddress(users.getIP(active)), users.getPort(active));
+                    try
+                    {
+                        aConnection.Connect(Utils.getIPAddress(users.getIP(active)), users.getPort(active));
 
-                    aStream = aConnection.GetStream();
+                        aStream = aConnection.GetStream();
 
-                    PutString("Login", aStream);
-                    PutString(username, aStream);
-                    aStream.Flush();
-                    aConnection.Close();
+                        PutString("Login", aStream);
+                        PutString(username, aStream);
+                        aStream.Flush();
+                    }
+                    catch (SocketException)
+                    {
+                        // a user who can't be reached misses this notice; the others still get it
+                    }
+                    finally
+                    {
+                        aConnection.Close();
+                    }
                 }
 
             }

@@ -16,10 +16,12 @@ namespace WCFServiceWebRole1
 
         public StreamStore getUserStream(string user)
         {
-            var item = from c in this.Cast<FilePost>()
+            var item = from c in this.Cast<Post>()
                        where c.User == user
                        select c;
-            return (StreamStore)item;
+            StreamStore output = new StreamStore();
+            output.AddRange(item);
+            return output;
         }
     }
 
@@ -53,7 +55,7 @@ namespace WCFServiceWebRole1
         [DataMember]
         public string Ip
         {
-            get { return this.ip.ToString(); }
+            get { return this.ip; }
             set { this.ip = value; }
         }
 

@@ -44,7 +44,7 @@ namespace WCFServiceWebRole1
            
 
           var  query = from c in  _ServiceContext.StreamsTable
-                         where c.Time.isLaterThan(dateTime) 
+                         where c.Time > dateTime
                         select c;
 
             var  results1 = query.Take(100);

@@ -77,18 +77,24 @@ namespace WCFServiceWebRole1
 
                             this.blobclient.GetBlobReference(upload.BlobRef).UploadByteArray(therequest.File);
 
-                            Reply.SendNotificationFile(
-                                this.activeusers.getIP(therequest.Destination),
-                                this.activeusers.getPort(therequest.Destination),
-                                upload.GUID);
+                            lock (this.activeusers)
+                            {
+                                Reply.SendNotificationFile(
+                                    this.activeusers.getIP(therequest.Destination),
+                                    this.activeusers.getPort(therequest.Destination),
+                                    upload.GUID);
+                            }
                         }
 
                         break;
                     case RequestType.ForwardFile:
-                        Reply.SendNotificationFile(
-                            this.activeusers.getIP(therequest.Destination),
-                            this.activeusers.getPort(therequest.Destination),
-                            therequest.GUID);
+                        lock (this.activeusers)
+                        {
+                            Reply.SendNotificationFile(
+                                this.activeusers.getIP(therequest.Destination),
+                                this.activeusers.getPort(therequest.Destination),
+                                therequest.GUID);
+                        }
 
                         return null;
                 }
@@ -137,6 +143,12 @@ namespace WCFServiceWebRole1
         // Method to handle POST requests for Stream
         public List<Post> HandleStreamRequest(Request therequest)
         {
+            bool loggedin;
+            lock (this.activeusers)
+            {
+                loggedin = this.activeusers.isLoggedIn(therequest.Username);
+            }
+
             lock (this.thestream)
             {
                 string username = therequest.Username;
@@ -144,7 +156,7 @@ namespace WCFServiceWebRole1
                 switch (therequest.Type)
                 {
                     case RequestType.getInitialPostStream: // Get the whole stream
-                        if (this.activeusers.isLoggedIn(username))
+                        if (loggedin)
                         {
                             var items = from c in this.thestream.SelectStream()
                                         select new Post().ConverttoPost(c);
@@ -155,7 +167,7 @@ namespace WCFServiceWebRole1
                         break;
 
                     case RequestType.getPostStreamUpdate: // Get the Zutter Stream
-                        if (this.activeusers.isLoggedIn(username))
+                        if (loggedin)
                         {
                             var items = from c in this.thestream.getStreamSince(therequest.Time)
                                         select new Post().ConverttoPost(c);
