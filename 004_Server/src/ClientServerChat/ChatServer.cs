@@ -38,7 +38,7 @@ namespace ClientServerChat
             return true;
         }
 
-        bool IChat.PostFile(string origin, string user, string status, System.IO.FileStream file, string destination)
+        bool IChat.PostFile(string origin, string user, string status, byte[] file, string destination)
         {
             Request file_post = new Request(RequestType.FilePost, user);
             file_post.IP = origin;
@@ -56,9 +56,7 @@ namespace ClientServerChat
             loginrequest.IP = IP;
             loginrequest.Port = port;
             loginrequest.Password = password;
-            theserver.HandleRequest(loginrequest);
-
-            return true;
+            return theserver.HandleRequest(loginrequest);
         }
 
         void IChat.Logout(string user)

@@ -17,7 +17,7 @@ namespace ClientServerChat
         bool DM(string originIP, string user, string status, string message, string destination);
 
         [OperationContract]
-        bool PostFile(string origin, string user, string status, System.IO.FileStream file, string destination);
+        bool PostFile(string origin, string user, string status, byte[] file, string destination);
 
         [OperationContract]
         bool Login(string IP, string port, string username, string password);

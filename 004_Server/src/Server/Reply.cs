@@ -8,23 +8,29 @@ namespace Server{
 
         public static bool SendNotificationFile(string IP, int port, string GUID) {
             TcpClient client = new TcpClient();
-            client.Connect(Utils.getIPAddress(IP), port);
-            Stream stream = client.GetStream();
-            PutString("File", stream);
-            PutString(GUID, stream);
-            stream.Flush();
-            client.Close();
+            try {
+                client.Connect(Utils.getIPAddress(IP), port);
+                Stream stream = client.GetStream();
+                PutString("File", stream);
+                PutString(GUID, stream);
+                stream.Flush();
+            } finally {
+                client.Close();
+            }
             return true;
         } 
 
         public static bool SendNotificationDM(string IP, int port, string username) {
             TcpClient client = new TcpClient();
-            client.Connect(Utils.getIPAddress(IP), port);
-            Stream stream = client.GetStream();
-            PutString("DM", stream);
-            PutString(username, stream);
-            stream.Flush();
-            client.Close();
+            try {
+                client.Connect(Utils.getIPAddress(IP), port);
+                Stream stream = client.GetStream();
+                PutString("DM", stream);
+                PutString(username, stream);
+                stream.Flush();
+            } finally {
+                client.Close();
+            }
             return true;
         }  
 
@@ -32,14 +38,19 @@ namespace Server{
             foreach (string user in users.AllUsers()) {
                 if (user != username) {
                     TcpClient client = new TcpClient();
-                    client.Connect(Utils.getIPAddress(users.getIP(user)), users.getPort(user));
-                    Stream stream = client.GetStream();
-                    
-                    PutString("Status", stream);
-                    PutString(username, stream);
-                    
-                    stream.Flush();
-                    client.Close();
+                    try {
+                        client.Connect(Utils.getIPAddress(users.getIP(user)), users.getPort(user));
+                        Stream stream = client.GetStream();
+
+                        PutString("Status", stream);
+                        PutString(username, stream);
+
+                        stream.Flush();
+                    } catch (SocketException) {
+                        // a user who can't be reached misses this notice; the others still get it
+                    } finally {
+                        client.Close();
+                    }
                 }
             }
             return true;
@@ -49,14 +60,19 @@ namespace Server{
             foreach (string user in users.AllUsers()) {
                 if (user != username) {
                     TcpClient client = new TcpClient();
-                    client.Connect(Utils.getIPAddress(users.getIP(user)), users.getPort(user));
-                    Stream stream = client.GetStream();
+                    try {
+                        client.Connect(Utils.getIPAddress(users.getIP(user)), users.getPort(user));
+                        Stream stream = client.GetStream();
 
-                    PutString("Logoff", stream);
-                    PutString(username, stream);
+                        PutString("Logoff", stream);
+                        PutString(username, stream);
 
-                    stream.Flush();
-                    client.Close();
+                        stream.Flush();
+                    } catch (SocketException) {
+                        // a user who can't be reached misses this notice; the others still get it
+                    } finally {
+                        client.Close();
+                    }
                 }
             }
             return true;
@@ -66,14 +82,19 @@ namespace Server{
             foreach (string user in users.AllUsers()) {
                 if (user != username) {
                     TcpClient client = new TcpClient();
-                    client.Connect(Utils.getIPAddress(users.getIP(user)), users.getPort(user));
-                    Stream stream = client.GetStream();
+                    try {
+                        client.Connect(Utils.getIPAddress(users.getIP(user)), users.getPort(user));
+                        Stream stream = client.GetStream();
 
-                    PutString("Login", stream);
-                    PutString(username, stream);
+                        PutString("Login", stream);
+                        PutString(username, stream);
 
-                    stream.Flush();
-                    client.Close();
+                        stream.Flush();
+                    } catch (SocketException) {
+                        // a user who can't be reached misses this notice; the others still get it
+                    } finally {
+                        client.Close();
+                    }
                 }
             }
             return true;

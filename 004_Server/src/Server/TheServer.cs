@@ -49,10 +49,14 @@ namespace Server{
                         File.WriteAllBytes(post.LocalFile, therequest.File);
 
                         //Send file announcement to other client
-                        Reply.SendNotificationFile(activeusers.getIP(therequest.Destination), activeusers.getPort(therequest.Destination), post.GUID);
+                        lock (activeusers) {
+                            Reply.SendNotificationFile(activeusers.getIP(therequest.Destination), activeusers.getPort(therequest.Destination), post.GUID);
+                        }
                         break;
                     case RequestType.NotifyFile:
-                        Reply.SendNotificationFile(activeusers.getIP(therequest.Destination), activeusers.getPort(therequest.Destination), therequest.GUID);
+                        lock (activeusers) {
+                            Reply.SendNotificationFile(activeusers.getIP(therequest.Destination), activeusers.getPort(therequest.Destination), therequest.GUID);
+                        }
                         return null;
                     default:
                         break;
@@ -90,15 +94,19 @@ namespace Server{
 
         public TimeStream<Post> HandleStreamRequest(Request therequest) {
             string username = therequest.Username;
+            bool loggedin;
+            lock (activeusers) {
+                loggedin = activeusers.isLoggedIn(username);
+            }
             lock (thestream) {
                 switch (therequest.Type) {
                     case RequestType.GetAll:
-                        if (activeusers.isLoggedIn(username)) {
+                        if (loggedin) {
                             return thestream;
                         }
                         break;
                     case RequestType.GetSince:
-                        if (activeusers.isLoggedIn(username)) {
+                        if (loggedin) {
                             return thestream.getStreamSince(therequest.Time);
                         }
                         break;
