@@ -24,6 +24,11 @@ namespace ChatTests
             Assert.True(users.Login("ann", "c2VjcmV0"));
             Assert.False(users.Login("ann", Utils.EncodePasswordToBase64("wrong")));
             Assert.False(users.Login("bob", "c2VjcmV0"));
+
+            var hashed = new UserStore();
+            hashed.AddNewUser("ann", "secret");
+            Assert.True(hashed.Login("ann", "secret"));
+            Assert.False(hashed.Login("bob", "secret"));
         }
 
         [Fact]

@@ -19,9 +19,9 @@ namespace ChatData
 
         public bool Login(string user, string password)
         {
-            // Throws KeyNotFoundException for an unknown user rather than returning false; a null
-            // user throws ArgumentNullException.
-            return VerifyPassword(password, thedic[user]);
+            // An unknown user gives false; a null user throws ArgumentNullException.
+            string stored;
+            return thedic.TryGetValue(user, out stored) && VerifyPassword(password, stored);
 
         }
 
