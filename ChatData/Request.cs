@@ -25,7 +25,7 @@ namespace ChatData
         public string Port { get; set; }
         public string Password { get; set; }
         public string Status { get; set; }
-        public string Mesage { get; set; }
+        public string Message { get; set; }
         public string Destination { get; set; }
         public DateTime Time { get; set; }
         public string GUID { get; set; }

@@ -36,7 +36,7 @@ namespace ChatServerOptions
             Request therequest = new Request(RequestType.Post, user);
             therequest.IP = originIP;
             therequest.Status = status;
-            therequest.Mesage = message;
+            therequest.Message = message;
             therequest.Time = DateTime.Now;
             System.Console.WriteLine("Handing new Post from " + user);
             theserver.HandleRequest(therequest);
@@ -53,7 +53,7 @@ namespace ChatServerOptions
             Request therequest = new Request(RequestType.DM, user);
             therequest.IP = originIP;
             therequest.Time = DateTime.Now;
-            therequest.Mesage = message;
+            therequest.Message = message;
             therequest.Destination = destination;
             therequest.Username = user;
             System.Console.WriteLine("Handing a Direct message from " + user + " to " + destination);

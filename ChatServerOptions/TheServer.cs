@@ -274,7 +274,7 @@ namespace ChatServerOptions
                     Post temp = new Post();
                     temp.User = username;
                     temp.IP = therequest.IP;
-                    temp.MessageContent = therequest.Mesage;
+                    temp.MessageContent = therequest.Message;
                     temp.Time = DateTime.Now;
 
                     lock (thestream)
@@ -290,7 +290,7 @@ namespace ChatServerOptions
                     DMPost temp = new DMPost();
                     temp.Origin = username;
                     temp.User = therequest.Destination;
-                    temp.MessageContent = therequest.Mesage;
+                    temp.MessageContent = therequest.Message;
                     temp.IP = therequest.IP;
                     temp.Time = therequest.Time;
 

@@ -27,7 +27,7 @@ namespace ClientServerChat
             Request request = new Request(RequestType.postmessage, user);
             request.IP = originIP;
             request.Status = status;
-            request.Mesage = message;
+            request.Message = message;
             theserver.HandleRequest(request);
             return true;
         }
@@ -36,7 +36,7 @@ namespace ClientServerChat
             Request request = new Request(RequestType.DM, user);
             request.IP = originIP;
             request.Status = status;
-            request.Mesage = message;
+            request.Message = message;
             request.Destination = destination;
             theserver.HandleRequest(request);
             return true;

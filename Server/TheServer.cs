@@ -145,7 +145,7 @@ namespace Server{
                         Post post = new Post();
                         post.User = username;
                         post.IP = therequest.IP;
-                        post.MessageContent = therequest.Mesage;
+                        post.MessageContent = therequest.Message;
                         post.Time = DateTime.Now;
 
                         lock (thestream) {
@@ -156,7 +156,7 @@ namespace Server{
                         DMPost dmpost = new DMPost();
                         dmpost.Origin = username;
                         dmpost.User = therequest.Destination;
-                        dmpost.MessageContent = therequest.Mesage;
+                        dmpost.MessageContent = therequest.Message;
                         dmpost.IP = therequest.IP;
                         dmpost.Time = therequest.Time;
 

@@ -47,7 +47,7 @@ namespace WCFServiceWebRole1
 
             request.IP = originIP;
             request.Status = status;
-            request.Mesage = message;
+            request.Message = message;
             request.Time = DateTime.Now;
 
             Console.WriteLine("Handing new Post from " + user);
@@ -61,7 +61,7 @@ namespace WCFServiceWebRole1
 
             request.IP = originIP;
             request.Time = DateTime.Now;
-            request.Mesage = message;
+            request.Message = message;
            
             request.Destination = destination;
             request.Username = user;

@@ -228,7 +228,7 @@ namespace WCFServiceWebRole1
                             StreamsDataModel item = new StreamsDataModel();
                             item.UserName = username;
                             item.IP = therequest.IP;
-                            item.Message = therequest.Mesage;
+                            item.Message = therequest.Message;
                             item.Time = DateTime.Now;
 
                             lock (this.thestream)
@@ -244,7 +244,7 @@ namespace WCFServiceWebRole1
                             var item = new DMDataModel();
                             item.Origin = username;
                             item.UserName = therequest.Destination;
-                            item.Message = therequest.Mesage;
+                            item.Message = therequest.Message;
                             item.IP = therequest.IP;
                             item.Time = therequest.Time;
 

@@ -20,7 +20,7 @@ namespace ClientServerChat
             Request post = new Request(RequestType.Post, user);
             post.IP = originIP;
             post.Status = status;
-            post.Mesage = message;
+            post.Message = message;
             theserver.HandleRequest(post);
 
             return true;
@@ -31,7 +31,7 @@ namespace ClientServerChat
             Request DM = new Request(RequestType.DM, user);
             DM.IP = originIP;
             DM.Status = status;
-            DM.Mesage = message;
+            DM.Message = message;
             DM.Destination = destination;
             theserver.HandleRequest(DM);
 
