@@ -273,7 +273,7 @@ namespace Client
             }
         }
         // forwards the file with the selected user if valid
-        private void FowardFile(DataEventArgs<Server.FilePost> eventargs)
+        private void ForwardFile(DataEventArgs<Server.FilePost> eventargs)
         {
             // gets the user from the edit box
             string dest = edit1.getDestination();
@@ -296,7 +296,7 @@ namespace Client
         }
         private void entryList1_FileForwardEvent(object e, DataEventArgs<Server.FilePost> eventargs)
         {
-            FowardFile(eventargs);
+            ForwardFile(eventargs);
         }
         private void entryList1_FileSaveEvent(object e, FileSaveEventArgs<Server.FilePost> eventargs)
         {

@@ -16,7 +16,7 @@ namespace Client
         public string User { get => m_User; protected set => m_User = value; }
         #endregion
         #region ControlProperties
-        protected bool aligntright = false;
+        protected bool alignright = false;
         #endregion
         protected MessageBase()
         {
