@@ -75,7 +75,7 @@ namespace ChatServerOptions
             therequest.Destination = destination;
             System.Console.WriteLine(user + " Fowarded this file " + GUID + " to " + destination);
 
-            FileStore output = theserver.HandleFileRequest(therequest);
+            theserver.HandleFileRequest(therequest);
         }
 
         FilePost IChatServer.RequestFile(string user, string GUID)
@@ -90,14 +90,14 @@ namespace ChatServerOptions
 
 
             // A copy, so that the stored post keeps its full path for the next request.
-            FilePost temp2 = new FilePost { GUID = temp[0].GUID, User = temp[0].User, Time = temp[0].Time, LocalFile = temp[0].LocalFile };
+            FilePost copy = new FilePost { GUID = temp[0].GUID, User = temp[0].User, Time = temp[0].Time, LocalFile = temp[0].LocalFile };
 
 
-            System.IO.FileInfo theinfo = new System.IO.FileInfo(temp2.LocalFile);
-            temp2.File = System.IO.File.ReadAllBytes(temp2.LocalFile);
-            System.Array.Reverse(temp2.File);
-            temp2.LocalFile = theinfo.Name;
-            return temp2;
+            System.IO.FileInfo theinfo = new System.IO.FileInfo(copy.LocalFile);
+            copy.File = System.IO.File.ReadAllBytes(copy.LocalFile);
+            System.Array.Reverse(copy.File);
+            copy.LocalFile = theinfo.Name;
+            return copy;
 
         }
 

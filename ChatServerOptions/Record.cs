@@ -38,7 +38,7 @@ namespace ChatServerOptions
         [DataMember]
         public string Ip
         {
-            get { return ip.ToString(); }
+            get { return ip; }
             set { ip = value; }
         }
 
@@ -61,7 +61,7 @@ namespace ChatServerOptions
     public class StoreRecord : Record, IStoreRecord
     {
         
-        string innerpp;
+        string password;
 
         
 
@@ -77,9 +77,9 @@ namespace ChatServerOptions
             this.ip = newip;
             this.port = newport;
             this.status = newstatus;
-            this.innerpp = password;
+            this.password = password;
         }
 
-        public string Password { get { return innerpp; } }
+        public string Password { get { return password; } }
     }
 }

@@ -65,7 +65,7 @@ namespace ChatServerOptions
                 {
                     eventlog.WriteEntry(String.Format("Reading config file failed with {0} and {1},{2},{3}", e.Message, e.InnerException, e.Source, e.StackTrace));
                 }
-                eventlog.WriteEntry(String.Format("Users read in. {0} users read in.", users.Count().ToString()));
+                eventlog.WriteEntry(String.Format("Users read in. {0} users read in.", users.Count));
 
 
             
