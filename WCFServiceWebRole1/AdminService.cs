@@ -13,14 +13,12 @@ namespace WCFServiceWebRole1
 
         StoreRecord IAdminService.getUser(string name)
         {
-            IEnumerable<StoreRecord> item =
-                users.Select(name).Select((d) => new StoreRecord().ConverttosStoreRecord(d));
-            return item.FirstOrDefault();
+            return users.Select(name).Select((d) => new StoreRecord().ConvertToStoreRecord(d)).FirstOrDefault();
         }
 
         void IAdminService.addUser(StoreRecord user)
         {
-            users.Add(new UsersDataModel().ConverttoUsersDataModel(user));
+            users.Add(new UsersDataModel().ConvertToUsersDataModel(user));
         }
 
         void IAdminService.editUser(StoreRecord user)
@@ -30,9 +28,7 @@ namespace WCFServiceWebRole1
 
         List<StoreRecord> IAdminService.getAllUsers()
         {
-            IEnumerable<StoreRecord> item =
-                users.SelectAll().Select((d) => new StoreRecord().ConverttosStoreRecord(d));
-            return item.ToList();
+            return users.SelectAll().Select((d) => new StoreRecord().ConvertToStoreRecord(d)).ToList();
         }
     }
 }

@@ -92,9 +92,9 @@ namespace WCFServiceWebRole1
             Console.WriteLine(user + " Requested this file " + GUID);
 
 
-            FilePost z = theserver.HandleFileRequest(request);
-            Array.Reverse(z.File);
-            return z;
+            FilePost file = theserver.HandleFileRequest(request);
+            Array.Reverse(file.File);
+            return file;
         }
 
         bool IChatServer.PostFile(string origin, string user, string status, byte[] file, string filename, string destination)

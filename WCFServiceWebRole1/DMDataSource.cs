@@ -18,7 +18,7 @@ namespace WCFServiceWebRole1
             _ServiceContext = new DMDataServiceContext(storageAccount.TableEndpoint.ToString(), storageAccount.Credentials);
             CloudTableClient tableClient = storageAccount.CreateCloudTableClient();
 
-            tableClient.CreateTableIfNotExist("DMTable");
+            tableClient.CreateTableIfNotExist(DMDataServiceContext.DMTableName);
 
            
         }
@@ -31,8 +31,7 @@ namespace WCFServiceWebRole1
 
             var results = resultsQuery.AsTableServiceQuery<DMDataModel>();
 
-            IEnumerable<DMDataModel> resultsActual = results.Execute();
-            return resultsActual;
+            return results.Execute();
         }
 
         public IEnumerable<DMDataModel> getUserStream(string username)
@@ -43,15 +42,9 @@ namespace WCFServiceWebRole1
               select c;
 
 
-            var resultsQuery2 = from results in resultsQuery select results;
+            var results = resultsQuery.Take(100).AsTableServiceQuery<DMDataModel>();
 
-            IQueryable<DMDataModel> resultsQuery3 = resultsQuery2.Take(100);
-
-            var results2 = resultsQuery3.AsTableServiceQuery<DMDataModel>();
-
-
-            IEnumerable<DMDataModel> resultsActual = results2.Execute();
-            return resultsActual;
+            return results.Execute();
         }
 
         public IEnumerable<DMDataModel> getUserStreamSince(string username, DateTime dateTime)
@@ -63,13 +56,9 @@ namespace WCFServiceWebRole1
                         where c.Time > dateTime
                         select c;
 
-            IQueryable<DMDataModel> results1 = query.Take(100);
+            var results = query.Take(100).AsTableServiceQuery<DMDataModel>();
 
-
-            var results = results1.AsTableServiceQuery<DMDataModel>();
-
-            IEnumerable<DMDataModel> resultsActual = results.Execute();
-            return resultsActual;
+            return results.Execute();
         }
 
 

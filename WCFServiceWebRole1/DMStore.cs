@@ -26,9 +26,9 @@ namespace  WCFServiceWebRole1
         public Post getByUser(string user)
         {
 
-            IEnumerable<DMPost> newlis = from item in this where item.User == user select item;
+            IEnumerable<DMPost> items = from item in this where item.User == user select item;
 
-            return newlis.FirstOrDefault();
+            return items.FirstOrDefault();
 
         }
 

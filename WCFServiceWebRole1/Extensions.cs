@@ -6,7 +6,7 @@ namespace WCFServiceWebRole1
 {
     public static class Extensions
     {
-        public static StoreRecord ConverttosStoreRecord(this StoreRecord user, UsersDataModel item)
+        public static StoreRecord ConvertToStoreRecord(this StoreRecord user, UsersDataModel item)
         {
             user.Ip = item.IP;
             user.Password = item.Password;
@@ -16,7 +16,7 @@ namespace WCFServiceWebRole1
             return user;
         }
 
-        public static UsersDataModel ConverttoUsersDataModel(this UsersDataModel user, StoreRecord item)
+        public static UsersDataModel ConvertToUsersDataModel(this UsersDataModel user, StoreRecord item)
         {
             user.IP = item.Ip;
             user.Password = item.Password;
@@ -26,7 +26,7 @@ namespace WCFServiceWebRole1
             return user;
         }
 
-        public static Post ConverttoPost(this Post post, StreamsDataModel item)
+        public static Post ConvertToPost(this Post post, StreamsDataModel item)
         {
             post.IP = item.IP;
             post.MessageContent = item.Message;
@@ -35,7 +35,7 @@ namespace WCFServiceWebRole1
             return post;
         }
 
-        public static DMPost ConverttoDMPost(this DMPost post, DMDataModel item)
+        public static DMPost ConvertToDMPost(this DMPost post, DMDataModel item)
         {
             post.IP = item.IP;
             post.MessageContent = item.Message;

@@ -18,7 +18,7 @@ namespace WCFServiceWebRole1
 
         public FilePost getByGUID(string GUID)
         {
-            var item = from c in this.Cast<FilePost>()
+            var item = from c in this
                        where c.GUID == GUID
                        select c;
             return item.FirstOrDefault();
@@ -26,7 +26,7 @@ namespace WCFServiceWebRole1
 
         public string pathByGUID(string GUID)
         {
-            var item = from c in this.Cast<FilePost>()
+            var item = from c in this
                        where c.GUID == GUID
                        select c;
 
@@ -35,7 +35,7 @@ namespace WCFServiceWebRole1
 
         public FilePost getByUser(string user)
         {
-            var item = from c in this.Cast<FilePost>()
+            var item = from c in this
                        where c.User == user
                        select c;
             return item.FirstOrDefault();

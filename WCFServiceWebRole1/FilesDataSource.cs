@@ -24,9 +24,8 @@ namespace WCFServiceWebRole1
                           select c;
 
             var query = results.Take(100).AsTableServiceQuery();
-            var items = query.Execute();
 
-            return items;
+            return query.Execute();
         }
 
         public void Insert(FilesDataModel item)
@@ -35,16 +34,15 @@ namespace WCFServiceWebRole1
             this._ServiceContext.SaveChanges();
         }
 
-        public FilesDataModel getByGUID(string p)
+        public FilesDataModel getByGUID(string GUID)
         {
             var results = from c in this._ServiceContext.FilesTable
-                          where c.GUID == p
+                          where c.GUID == GUID
                           select c;
 
             var query = results.Take(1).AsTableServiceQuery();
-            var items = query.Execute().FirstOrDefault();
 
-            return items;
+            return query.Execute().FirstOrDefault();
         }
     }
 }

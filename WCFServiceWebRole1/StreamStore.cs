@@ -8,7 +8,7 @@ namespace WCFServiceWebRole1
     {
         public Post getByUser(string user)
         {
-            var item = from c in this.Cast<Post>()
+            var item = from c in this
                        where c.User == user
                        select c;
             return item.FirstOrDefault();
@@ -16,7 +16,7 @@ namespace WCFServiceWebRole1
 
         public StreamStore getUserStream(string user)
         {
-            var item = from c in this.Cast<Post>()
+            var item = from c in this
                        where c.User == user
                        select c;
             StreamStore output = new StreamStore();

@@ -19,7 +19,7 @@ namespace WCFServiceWebRole1
             _ServiceContext = new StreamsDataServiceContext(storageAccount.TableEndpoint.ToString(), storageAccount.Credentials);
             CloudTableClient tableClient = storageAccount.CreateCloudTableClient();
 
-            tableClient.CreateTableIfNotExist("StreamsTable");
+            tableClient.CreateTableIfNotExist(StreamsDataServiceContext.StreamsTableName);
         }
 
         public IEnumerable<StreamsDataModel> Select()
@@ -28,14 +28,9 @@ namespace WCFServiceWebRole1
                 from c in _ServiceContext.StreamsTable
                 select c;
 
-                IQueryable<StreamsDataModel> resultsQuery2 = (from posts in resultsQuery 
-                                                              select posts).Take(100);
-                
+                var results = resultsQuery.Take(100).AsTableServiceQuery<StreamsDataModel>();
 
-                var results = resultsQuery2.AsTableServiceQuery<StreamsDataModel>();
-
-                IEnumerable<StreamsDataModel> resultsActual = results.Execute();
-                return resultsActual;
+                return results.Execute();
         }
 
 
@@ -47,13 +42,9 @@ namespace WCFServiceWebRole1
                          where c.Time > dateTime
                         select c;
 
-            var  results1 = query.Take(100);
+       var results = query.Take(100).AsTableServiceQuery<StreamsDataModel>();
 
-
-       var results = results1.AsTableServiceQuery<StreamsDataModel>();
-
-       IEnumerable<StreamsDataModel> resultsActual = results.Execute();
-       return resultsActual;
+       return results.Execute();
 
 
         }

@@ -54,13 +54,13 @@ namespace WCFServiceWebRole1
                     case RequestType.GetFile:
                         {
                             var thepost = new FilePost();
-                            var models = this.fileStore.getByGUID(therequest.GUID);
+                            var model = this.fileStore.getByGUID(therequest.GUID);
 
-                            thepost.LocalFile = models.BlobRef;
-                            thepost.Time = models.Time;
-                            thepost.User = models.User;
-                            thepost.GUID = models.GUID;
-                            thepost.File = this.blobclient.GetBlobReference(models.BlobRef).DownloadByteArray();
+                            thepost.LocalFile = model.BlobRef;
+                            thepost.Time = model.Time;
+                            thepost.User = model.User;
+                            thepost.GUID = model.GUID;
+                            thepost.File = this.blobclient.GetBlobReference(model.BlobRef).DownloadByteArray();
 
                             return thepost;
                         }
@@ -122,7 +122,7 @@ namespace WCFServiceWebRole1
                     case RequestType.getDMStream:
                         {
                             var items = from c in this.DMstream.getUserStream(therequest.Username)
-                                        select new DMPost().ConverttoDMPost(c);
+                                        select new DMPost().ConvertToDMPost(c);
 
                             return items.ToList();
                         }
@@ -130,7 +130,7 @@ namespace WCFServiceWebRole1
                     case RequestType.getDMUpdate:
                         {
                             var items = from c in this.DMstream.getUserStreamSince(therequest.Username, therequest.Time)
-                                        select new DMPost().ConverttoDMPost(c);
+                                        select new DMPost().ConvertToDMPost(c);
 
                             return items.ToList();
                         }
@@ -159,7 +159,7 @@ namespace WCFServiceWebRole1
                         if (loggedin)
                         {
                             var items = from c in this.thestream.SelectStream()
-                                        select new Post().ConverttoPost(c);
+                                        select new Post().ConvertToPost(c);
 
                             return items.ToList();
                         }
@@ -170,7 +170,7 @@ namespace WCFServiceWebRole1
                         if (loggedin)
                         {
                             var items = from c in this.thestream.getStreamSince(therequest.Time)
-                                        select new Post().ConverttoPost(c);
+                                        select new Post().ConvertToPost(c);
 
                             return items.ToList();
                         }

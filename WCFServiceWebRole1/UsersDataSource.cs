@@ -19,7 +19,7 @@ namespace WCFServiceWebRole1
             _ServiceContext = new UsersDataServiceContext(storageAccount.TableEndpoint.ToString(), storageAccount.Credentials);
             CloudTableClient tableClient = storageAccount.CreateCloudTableClient();
 
-            tableClient.CreateTableIfNotExist("UsersTable");
+            tableClient.CreateTableIfNotExist(UsersDataServiceContext.UsersTableName);
         }
 
         public IEnumerable<UsersDataModel> Select()
@@ -28,14 +28,9 @@ namespace WCFServiceWebRole1
                 from c in _ServiceContext.UsersTable
                 select c;
 
-            IQueryable<UsersDataModel> userQuery = (from c in resultsQuery
-                                          select c).Take(100);
+            var results = resultsQuery.Take(100).AsTableServiceQuery<UsersDataModel>();
 
-
-            var results = userQuery.AsTableServiceQuery<UsersDataModel>();
-
-            IEnumerable<UsersDataModel> resultsActual = results.Execute();
-            return resultsActual;
+            return results.Execute();
         }
 
         public IEnumerable<UsersDataModel> SelectAll()
@@ -46,8 +41,7 @@ namespace WCFServiceWebRole1
 
             var results = resultsQuery.AsTableServiceQuery<UsersDataModel>();
 
-            IEnumerable<UsersDataModel> resultsActual = results.Execute();
-            return resultsActual;
+            return results.Execute();
         }
 
         public IEnumerable<UsersDataModel> Select(string name)
@@ -65,8 +59,7 @@ namespace WCFServiceWebRole1
 
             var results = resultsQuery.AsTableServiceQuery<UsersDataModel>();
 
-            IEnumerable<UsersDataModel> resultsActual = results.Execute();
-            return resultsActual;
+            return results.Execute();
         }
 
         public void Update(string username, string Ip, int port,string status)
@@ -78,11 +71,8 @@ namespace WCFServiceWebRole1
                 where c.Username == username
                 select c;
 
-            userQueryCheck = (from okC in userQueryCheck select okC).Take(1);
-
-            var query = userQueryCheck.AsTableServiceQuery<UsersDataModel>();
-            UsersDataModel user;
-            user = query.Execute().First();
+            var query = userQueryCheck.Take(1).AsTableServiceQuery<UsersDataModel>();
+            UsersDataModel user = query.Execute().First();
 
             user.IP = Ip;
             user.Port = port;
@@ -103,11 +93,8 @@ namespace WCFServiceWebRole1
                 where c.Username == username
                 select c;
 
-            userQueryCheck = (from okC in userQueryCheck select okC).Take(1);
-
-            var query = userQueryCheck.AsTableServiceQuery<UsersDataModel>();
-            UsersDataModel user;
-            user = query.Execute().FirstOrDefault();
+            var query = userQueryCheck.Take(1).AsTableServiceQuery<UsersDataModel>();
+            UsersDataModel user = query.Execute().FirstOrDefault();
 
             return user != null && String.Equals(user.Password, password);
            
@@ -130,17 +117,16 @@ namespace WCFServiceWebRole1
             var query = userQueryCheck.AsTableServiceQuery<UsersDataModel>();
 
 
-            UsersDataModel u;
-            u = query.Execute().First();
+            UsersDataModel stored = query.Execute().First();
 
-            u.Username = user.Username;
-            u.Status = user.Status;
-            u.Port = user.Port;
-            u.Password = user.Password;
-            u.IP = user.Ip;
+            stored.Username = user.Username;
+            stored.Status = user.Status;
+            stored.Port = user.Port;
+            stored.Password = user.Password;
+            stored.IP = user.Ip;
 
 
-            _ServiceContext.UpdateObject(u);
+            _ServiceContext.UpdateObject(stored);
             _ServiceContext.SaveChanges();
         }
     }

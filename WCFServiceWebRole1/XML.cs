@@ -10,29 +10,29 @@ namespace WCFServiceWebRole1
     {
         public static void Write(UserStore<StoreRecord> items, string filename)
         {
-            using (XmlTextWriter x = new XmlTextWriter(filename, Encoding.Default))
+            using (XmlTextWriter writer = new XmlTextWriter(filename, Encoding.Default))
             {
                 try
                 {
-                    x.WriteStartDocument();
-                    x.WriteStartElement("Users");
+                    writer.WriteStartDocument();
+                    writer.WriteStartElement("Users");
 
                     foreach (var keypair in items)
                     {
-                        StoreRecord w = keypair.Value;
+                        StoreRecord record = keypair.Value;
 
-                        x.WriteStartElement("User");
-                        x.WriteElementString("Username", w.Username);
-                        x.WriteElementString("Password", w.Password);
-                        x.WriteElementString("IP", w.Ip);
+                        writer.WriteStartElement("User");
+                        writer.WriteElementString("Username", record.Username);
+                        writer.WriteElementString("Password", record.Password);
+                        writer.WriteElementString("IP", record.Ip);
 
-                        x.WriteElementString("Port", w.Port.ToString());
+                        writer.WriteElementString("Port", record.Port.ToString());
 
-                        x.WriteEndElement();
+                        writer.WriteEndElement();
                     }
 
-                    x.WriteEndElement();
-                    x.WriteEndDocument();
+                    writer.WriteEndElement();
+                    writer.WriteEndDocument();
                 }
                 catch (Exception e)
                 {
@@ -59,15 +59,15 @@ namespace WCFServiceWebRole1
                 XmlNodeList nodelist = doc.SelectNodes("//User");
                 foreach (XmlNode node in nodelist)
                 {
-                    StoreRecord r = new StoreRecord();
+                    StoreRecord record = new StoreRecord();
 
-                    r.Username = node.ChildNodes[0].InnerText;
-                    r.Password = node.ChildNodes[1].InnerText;
-                    r.Ip = node.ChildNodes[2].InnerText;
+                    record.Username = node.ChildNodes[0].InnerText;
+                    record.Password = node.ChildNodes[1].InnerText;
+                    record.Ip = node.ChildNodes[2].InnerText;
 
-                    r.Port = int.Parse(node.ChildNodes[3].InnerText);
+                    record.Port = int.Parse(node.ChildNodes[3].InnerText);
 
-                    users.Add(r);
+                    users.Add(record);
                 }
             }
             catch (Exception e)
